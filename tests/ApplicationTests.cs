@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -11,9 +12,11 @@ namespace uPDF_Joiner.Tests
     public class ApplicationTests
     {
         [Fact]
-        public void RunOpensTheMainWindowAndReturnsWhenItCloses()
+        public void RunOpensTheMainWindowAndKeepsTheChosenLanguageAfterItCloses()
         {
-            Form window = null;
+            MainForm window = null;
+            string chosen = null;
+            List<string> checkedAfterChoice = null;
             var run = new Thread(() => My.MyProject.Application.Run(new string[0]));
             run.SetApartmentState(ApartmentState.STA);
             run.Start();
@@ -23,8 +26,28 @@ namespace uPDF_Joiner.Tests
                 window = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
             }
             Assert.NotNull(window);
-            window.Invoke(new MethodInvoker(window.Close));
+            window.Invoke(new MethodInvoker(() =>
+            {
+                var item = LanguageItems(window).First(i => i.Text != My.MySettingsProperty.Settings.langset);
+                chosen = item.Text;
+                item.PerformClick();
+                checkedAfterChoice = CheckedLanguages(window);
+                window.Close();
+            }));
             Assert.True(run.Join(10000));
+            Assert.Equal(new[] { chosen }, checkedAfterChoice);
+            Assert.Equal(chosen, new My.MySettings().langset);
+        }
+
+        [Fact]
+        public void NewWindowChecksTheStoredLanguageAlone()
+        {
+            My.MySettingsProperty.Settings.langset = "Thai";
+            using (var window = new MainForm())
+            {
+                window.Show();
+                Assert.Equal(new[] { "Thai" }, CheckedLanguages(window));
+            }
         }
 
         [Fact]
@@ -37,6 +60,16 @@ namespace uPDF_Joiner.Tests
             {
                 Assert.IsType(property.PropertyType, property.GetValue(null));
             }
+        }
+
+        private static IEnumerable<ToolStripMenuItem> LanguageItems(MainForm window)
+        {
+            return window.LanguageToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>();
+        }
+
+        private static List<string> CheckedLanguages(MainForm window)
+        {
+            return LanguageItems(window).Where(i => i.Checked).Select(i => i.Text).ToList();
         }
     }
 }
