@@ -33,23 +33,12 @@ namespace uPDF_Joiner.My
             {
                 if ((addedHandler == false))
                 {
-                    object obj = addedHandlerLockObject;
-                    Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool lockTaken = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        System.Threading.Monitor.Enter(obj, ref lockTaken);
                         if ((addedHandler == false))
                         {
-                            My.MyProject.Application.Shutdown += new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
+                            My.MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        if (lockTaken)
-                        {
-                            System.Threading.Monitor.Exit(obj);
                         }
                     }
                 }
